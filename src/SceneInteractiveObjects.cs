@@ -1,0 +1,7 @@
+namespace DRARITEC.LeoTig.Quest {
+	public enum SceneInteractiveObjects {
+		None,
+		Tree,
+		Stone
+	}
+}

@@ -1,0 +1,6 @@
+namespace DRARITEC.LeoTig.Quest {
+	public enum StickerPackTypes {
+		Common,
+		Rare
+	}
+}
